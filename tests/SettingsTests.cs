@@ -14,11 +14,16 @@ namespace TFMM.Tests
         {
             SqliteConnection connection = new SqliteConnection("Data Source=:memory:");
             connection.Open();
+            CreateSchema(connection);
+            return connection;
+        }
+
+        private static void CreateSchema(SqliteConnection connection)
+        {
             Execute(connection, Settings.CreateTableFMFiles);
             Execute(connection, Settings.CreateTableInfoFiles);
             Execute(connection, Settings.CreateTriggerFMDelete);
             Execute(connection, Settings.CreateTableUserNotes);
-            return connection;
         }
 
         private static void Execute(SqliteConnection connection, string sql)
@@ -52,10 +57,7 @@ namespace TFMM.Tests
         {
             using (SqliteConnection connection = OpenCatalogue())
             {
-                Execute(connection, Settings.CreateTableFMFiles);
-                Execute(connection, Settings.CreateTableInfoFiles);
-                Execute(connection, Settings.CreateTriggerFMDelete);
-                Execute(connection, Settings.CreateTableUserNotes);
+                CreateSchema(connection);
                 Assert.Equal(4L, Count(connection, "SELECT name FROM sqlite_master WHERE name IN ('FMFiles', 'InfoFiles', 'UserNotes', 'FMDelete')"));
             }
         }
